@@ -1,0 +1,26 @@
+#!/bin/bash
+# Recreates the quasalia database with tests/data.sql, serves the site and checks what its pages show.
+cd "$(dirname "$0")"
+RECREATE=1 DATA="-f tests/data.sql" bash run.sh & site=$!
+u=http://127.0.0.1:8080 jar=$(mktemp)
+for i in $(seq 180); do [ "$(curl -s -o /dev/null -w %{http_code} $u/Home/ErrorPage.aspx)" = 200 ] && break; sleep 1; done
+get() { page=$(curl -sL -b $jar -c $jar -w ' %{http_code} %{url_effective}' "$u/$1"); }
+has() { grep -qF -- "$1" <<<"$page" || { echo "  missing: $1"; return 1; }; }
+
+test_static_pages_show_their_titles() {
+  get Home/PrivacyPolicy.aspx && has '<h1>隐私权政策 - 云帆</h1>' && has ' 200 ' &&
+  get Home/TermsOfUse.aspx && has '<h1>使用条款 - 云帆</h1>' && has ' 200 ' &&
+  get Home/ProjectGuidesANDRules.aspx && has '<h1>项目指南|社区准侧 - 云帆</h1>' && has ' 200 ' &&
+  get Home/DoingMore.aspx && has '<h1>持续更多 - 云帆</h1>' && has ' 200 '
+}
+test_missing_page_ends_on_error_page() {
+  get Home/NoSuchPage.aspx && has '<h1>出错了</h1>' && has '/Home/ErrorPage.aspx'
+}
+
+pass=0 fail=0
+for t in $(declare -F | awk '/ test_/{print $3}'); do
+  if $t; then pass=$((pass+1)); echo "ok $t"; else fail=$((fail+1)); echo "FAILED $t"; fi
+done
+kill $site; wait $site
+echo "$pass passed, $fail failed"
+[ $fail = 0 ]
