@@ -16,6 +16,11 @@ test_static_pages_show_their_titles() {
 test_missing_page_ends_on_error_page() {
   get Home/NoSuchPage.aspx && has '<h1>出错了</h1>' && has '/Home/ErrorPage.aspx'
 }
+test_home_page_shows_message_projects_and_companies() {
+  get Home/Index.aspx && has '<p>众筹梦想，一直都在这</p>' && has 'Hot1' && has 'Hot &amp; Cold' && has 'Hot3' &&
+  grep -qz 'Rec9.*Rec8.*Rec7.*Rec6.*Rec5.*Rec4.*Rec3.*Rec2.*Rec1.*合作企业 3.*Alpha.*Mid.*Zeta' <<<"$page" &&
+  ! grep -q Won <<<"$page"
+}
 
 pass=0 fail=0
 for t in $(declare -F | awk '/ test_/{print $3}'); do

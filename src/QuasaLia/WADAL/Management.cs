@@ -1,0 +1,6 @@
+namespace QuasaLia.WADAL.Management
+{
+    public class PageMaintenance
+    {
+    }
+}
