@@ -21,6 +21,14 @@ test_home_page_shows_message_projects_and_companies() {
   grep -qz 'Rec9.*Rec8.*Rec7.*Rec6.*Rec5.*Rec4.*Rec3.*Rec2.*Rec1.*合作企业 3.*Alpha.*Mid.*Zeta' <<<"$page" &&
   ! grep -q Won <<<"$page"
 }
+test_faq_page_redirects_to_sign_in() {
+  page=$(curl -s -w %{redirect_url} $u/Home/FAQ.aspx) && has '/Login.aspx?ReturnUrl=%2fHome%2fFAQ.aspx'
+}
+test_faq_page_shows_counts_questions_and_answers() {
+  get 'Login.aspx?UserID=1&ReturnUrl=/Home/FAQ.aspx' && has '未读消息 2，通知 1' &&
+  grep -qz '发起项目.*Q1.*Q2.*支持项目.*Q3.*发起项目.*Q1.*A1.*Q2.*A2.*支持项目.*Q3.*A3' <<<"$page" &&
+  ! grep -q 帮助 <<<"$page"
+}
 
 pass=0 fail=0
 for t in $(declare -F | awk '/ test_/{print $3}'); do

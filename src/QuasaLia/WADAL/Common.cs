@@ -10,6 +10,22 @@ namespace QuasaLia.WADAL.Common
         }
     }
 
+    public class FAQ
+    {
+        public DataSet GetList(string strWhere)
+        {
+            return DbHelper.GetList("FAQ", 0, strWhere, null);
+        }
+    }
+
+    public class Dict
+    {
+        public DataTable GetDictByParentCode(string parentCode)
+        {
+            return DbHelper.GetList("Dict", 0, "ParentCode='" + parentCode + "'", "DictCode").Tables[0];
+        }
+    }
+
     public static class MessageHelper
     {
         public static string GetPageMessage(string messageKey)

@@ -21,4 +21,12 @@ namespace QuasaLia.WADAL.Projects
             return list;
         }
     }
+
+    public class ProjectNoticeInfo
+    {
+        public DataSet GetList(string strWhere)
+        {
+            return DbHelper.GetList("ProjectNoticeInfo", 0, strWhere, null);
+        }
+    }
 }
