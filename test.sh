@@ -29,6 +29,9 @@ test_faq_page_shows_counts_questions_and_answers() {
   grep -qz '发起项目.*Q1.*Q2.*支持项目.*Q3.*发起项目.*Q1.*A1.*Q2.*A2.*支持项目.*Q3.*A3' <<<"$page" &&
   ! grep -q 帮助 <<<"$page"
 }
+test_team_page_shows_users_with_photos_newest_first() {
+  get Home/OurTeam.aspx && grep -qz 'bob.png.*Bob.*ann.png.*Ann' <<<"$page" && ! grep -q 'Cid\|Dan' <<<"$page"
+}
 
 pass=0 fail=0
 for t in $(declare -F | awk '/ test_/{print $3}'); do

@@ -2,6 +2,14 @@ using System.Data;
 
 namespace QuasaLia.WADAL.Users
 {
+    public class User
+    {
+        public DataSet GetList(int Top, string strWhere, string filedOrder)
+        {
+            return DbHelper.GetList("Users", Top, strWhere, filedOrder);
+        }
+    }
+
     public class Message
     {
         public int GetUnreadMessageCount(int userId)
