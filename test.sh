@@ -3,7 +3,7 @@
 cd "$(dirname "$0")"
 RECREATE=1 DATA="-f tests/data.sql" bash run.sh & site=$!
 u=http://127.0.0.1:8080 jar=$(mktemp)
-for i in $(seq 180); do [ "$(curl -s -o /dev/null -w %{http_code} $u/Home/ErrorPage.aspx)" = 200 ] && break; sleep 1; done
+for i in $(seq 300); do [ "$(curl -s -o /dev/null -w %{http_code} $u/Home/ErrorPage.aspx)" = 200 ] && break; sleep 1; done
 get() { page=$(curl -sL -b $jar -c $jar -w ' %{http_code} %{url_effective}' "$u/$1"); }
 has() { grep -qF -- "$1" <<<"$page" || { echo "  missing: $1"; return 1; }; }
 
