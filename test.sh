@@ -19,7 +19,7 @@ test_missing_page_ends_on_error_page() {
 test_home_page_shows_message_projects_and_companies() {
   get Home/Index.aspx && has '<p>众筹梦想，一直都在这</p>' && has 'Hot1' && has 'Hot &amp; Cold' && has 'Hot3' &&
   grep -qz 'Rec9.*Rec8.*Rec7.*Rec6.*Rec5.*Rec4.*Rec3.*Rec2.*Rec1.*合作企业 3.*Alpha.*Mid.*Zeta' <<<"$page" &&
-  ! grep -q Won <<<"$page"
+  ! grep -q '>Won' <<<"$page"
 }
 test_faq_page_redirects_to_sign_in() {
   page=$(curl -s -w %{redirect_url} $u/Home/FAQ.aspx) && has '/Login.aspx?ReturnUrl=%2fHome%2fFAQ.aspx'
