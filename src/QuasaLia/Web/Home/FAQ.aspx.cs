@@ -41,27 +41,27 @@ public partial class Home_FAQ : WACommon.Web.BasePage
 
     protected void repCategory_ItemDataBound(object sender, System.Web.UI.WebControls.RepeaterItemEventArgs e)
     {
-        Repeater repCategory = e.Item.FindControl("repQuestion") as Repeater;
+        Repeater repQuestion = e.Item.FindControl("repQuestion") as Repeater;
         DataRowView drv = e.Item.DataItem as DataRowView;
-        if (repCategory == null)
+        if (repQuestion == null)
         {
             return;
         }
         DataTable dt = faqDal.GetList("FAQCategory=" + drv["DictCode"].ToString() + " Order By OrderNumber").Tables[0];
-        repCategory.DataSource = dt;
-        repCategory.DataBind();
+        repQuestion.DataSource = dt;
+        repQuestion.DataBind();
     }
 
     protected void repCategory1_ItemDataBound(object sender, System.Web.UI.WebControls.RepeaterItemEventArgs e)
     {
-        Repeater repCategory1 = e.Item.FindControl("repAnswer") as Repeater;
+        Repeater repAnswer = e.Item.FindControl("repAnswer") as Repeater;
         DataRowView drv = e.Item.DataItem as DataRowView;
-        if (repCategory1 == null)
+        if (repAnswer == null)
         {
             return;
         }
         DataTable dt = faqDal.GetList("FAQCategory=" + drv["DictCode"].ToString() + " Order By OrderNumber").Tables[0];
-        repCategory1.DataSource = dt;
-        repCategory1.DataBind();
+        repAnswer.DataSource = dt;
+        repAnswer.DataBind();
     }
 }
