@@ -57,11 +57,11 @@ public partial class Home_Index : System.Web.UI.Page
             //绑定合作企业
             BindCompanyList();
             QuasaLia.WADAL.Projects.Project dal = new QuasaLia.WADAL.Projects.Project();
-            List<ProjectShowModel> dalRecommandProjects = dal.GetProjectShowModelListByRecommendCategory(RecommendCategory.RECOMMAND.ToString(),null);
-            List<ProjectShowModel> dalHotProjects = dal.GetProjectShowModelListByRecommendCategory(RecommendCategory.HOT.ToString(), null);
-            List<ProjectShowModel> dalSucceedProjects = dal.GetProjectShowModelListByRecommendCategory(RecommendCategory.SUCCEED.ToString(), null);
-            RecommendProjectList = dalRecommandProjects;
-            if (dalRecommandProjects.Count >= 9)
+            List<ProjectShowModel> recommendProjects = dal.GetProjectShowModelListByRecommendCategory(RecommendCategory.RECOMMAND.ToString(),null);
+            List<ProjectShowModel> hotProjects = dal.GetProjectShowModelListByRecommendCategory(RecommendCategory.HOT.ToString(), null);
+            List<ProjectShowModel> succeedProjects = dal.GetProjectShowModelListByRecommendCategory(RecommendCategory.SUCCEED.ToString(), null);
+            RecommendProjectList = recommendProjects;
+            if (recommendProjects.Count >= 9)
             {
                 UCProject1.Project = RecommendProjectList[0];
                 UCProject2.Project = RecommendProjectList[1];
@@ -73,17 +73,17 @@ public partial class Home_Index : System.Web.UI.Page
                 UCProject8.Project = RecommendProjectList[7];
                 UCProject9.Project = RecommendProjectList[8];
             }
-            if (dalHotProjects.Count >= 3)
+            if (hotProjects.Count >= 3)
             {
-                UCHOTProject1.Project = dalHotProjects[0];
-                UCHOTProject2.Project = dalHotProjects[1];
-                UCHOTProject3.Project = dalHotProjects[2];
+                UCHOTProject1.Project = hotProjects[0];
+                UCHOTProject2.Project = hotProjects[1];
+                UCHOTProject3.Project = hotProjects[2];
             }
-            if (dalSucceedProjects.Count >= 3)
+            if (succeedProjects.Count >= 3)
             {
-                SucceedProject1.Project = dalSucceedProjects[0];
-                SucceedProject2.Project = dalSucceedProjects[1];
-                SucceedProject3.Project = dalSucceedProjects[2];
+                SucceedProject1.Project = succeedProjects[0];
+                SucceedProject2.Project = succeedProjects[1];
+                SucceedProject3.Project = succeedProjects[2];
             }
         }
     }
